@@ -29,8 +29,7 @@ namespace Renlaza.AVS.Tasks
                 throw new ArgumentException("Assembly version not found");
             }
             //Get version format n.n.1 - AVS version
-            string Version = string.Format("{0}.{1}.1", versionInfo.ProductMajorPart, versionInfo.ProductMinorPart);
-            this.CurrentApplicationVersion = Version;
+            this.CurrentApplicationVersion = string.Format("{0}.{1}.1", versionInfo.ProductMajorPart, versionInfo.ProductMinorPart);
         }
     }
 }
